@@ -6,10 +6,10 @@ namespace Tests
 {
     public class GlobalVariablesTests
     {
-        List<(string, object)> Listen()
+        List<object> Listen()
         {
-            var seen = new List<(string, object)>();
-            GlobalVariables.SubscribeToPropertyChanged((name, value) => seen.Add((name, value)));
+            var seen = new List<object>();
+            GlobalVariables.SubscribeToPropertyChanged((name, value) => { seen.Add(name); seen.Add(value); });
             return seen;
         }
 
@@ -22,7 +22,7 @@ namespace Tests
             GlobalVariables.MinCarUrl = "http://a/";
             GlobalVariables.MinCarUrl = null;
             GlobalVariables.MinCarUrl = null;
-            Assert.Equal(new (string, object)[] { ("MinCarUrl", "http://a/"), ("MinCarUrl", null) }, seen);
+            Assert.Equal(new object[] { "MinCarUrl", "http://a/", "MinCarUrl", null }, seen);
         }
 
         [Fact]
@@ -32,7 +32,7 @@ namespace Tests
             var seen = Listen();
             GlobalVariables.ForceNotifyPropertyChanged("MinCarUrl");
             GlobalVariables.ForceNotifyPropertyChanged("minCarUrl");
-            Assert.Equal(new (string, object)[] { ("MinCarUrl", "http://b/") }, seen);
+            Assert.Equal(new object[] { "MinCarUrl", "http://b/" }, seen);
         }
     }
 }
