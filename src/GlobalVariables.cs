@@ -18,11 +18,11 @@ namespace GlobalVariablesNamespace
         /// The ref argument is the stored field and gets overwritten. Returns true only when the
         /// stored value changes, so a null replacing a non-null counts as a change.
         /// </summary>
-        internal static bool SetIfChanged<T>(T value, ref T newValue)
+        internal static bool SetIfChanged<T>(T value, ref T storedValue)
 {
-    if (value == null && newValue == null) return false;
-    if (value == null && newValue != null) { newValue = default(T); return true; }
-    if (!value.Equals(newValue)) { newValue = value; return true; }
+    if (value == null && storedValue == null) return false;
+    if (value == null && storedValue != null) { storedValue = default(T); return true; }
+    if (!value.Equals(storedValue)) { storedValue = value; return true; }
     return false;
 }
 
